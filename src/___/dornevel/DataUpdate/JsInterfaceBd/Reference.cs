@@ -2,6 +2,49 @@ namespace DataUpdate.JsInterfaceBd {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://tempuri.org/JsInterfaceBd/", ConfigurationName="JsInterfaceBd.IBdService")]
+    public interface IBdService {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        DataUpdate.JsInterfaceBd.UploadBDResultResponse UploadBDResult(DataUpdate.JsInterfaceBd.UploadBDResult request);
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class UploadBDResult {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="UploadBDResult", Namespace="http://tempuri.org/JsInterfaceBd/", Order=0)]
+        public DataUpdate.JsInterfaceBd.UploadBDResultBody Body;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
+    public partial class UploadBDResultBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string checkresult;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
+        public int action;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class UploadBDResultResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="UploadBDResultResponse", Namespace="http://tempuri.org/JsInterfaceBd/", Order=0)]
+        public DataUpdate.JsInterfaceBd.UploadBDResultResponseBody Body;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
+    public partial class UploadBDResultResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string @return;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     public class BdServiceClient : System.ServiceModel.ClientBase<DataUpdate.JsInterfaceBd.IBdService>, DataUpdate.JsInterfaceBd.IBdService {
         

@@ -2,6 +2,418 @@ namespace DataUpdate.JsInterfaceInspection {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://tempuri.org/JsInterfaceInspection/", ConfigurationName="JsInterfaceInspection.IVehicleService")]
+    public interface IVehicleService {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        DataUpdate.JsInterfaceInspection.GetCheckListResponse GetCheckList(DataUpdate.JsInterfaceInspection.GetCheckList request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        DataUpdate.JsInterfaceInspection.BeginCheckResponse BeginCheck(DataUpdate.JsInterfaceInspection.BeginCheck request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        DataUpdate.JsInterfaceInspection.vehicleloginResponse vehiclelogin(DataUpdate.JsInterfaceInspection.vehiclelogin request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        DataUpdate.JsInterfaceInspection.getresResponse getres(DataUpdate.JsInterfaceInspection.getres request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        DataUpdate.JsInterfaceInspection.UploadInspectionResultResponse UploadInspectionResult(DataUpdate.JsInterfaceInspection.UploadInspectionResult request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        DataUpdate.JsInterfaceInspection.GetVehicleResponse GetVehicle(DataUpdate.JsInterfaceInspection.GetVehicle request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        DataUpdate.JsInterfaceInspection.GetBaseTypeInfoResponse GetBaseTypeInfo(DataUpdate.JsInterfaceInspection.GetBaseTypeInfo request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        DataUpdate.JsInterfaceInspection.LoginServerResponse LoginServer(DataUpdate.JsInterfaceInspection.LoginServer request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        DataUpdate.JsInterfaceInspection.validateJCResponse validateJC(DataUpdate.JsInterfaceInspection.validateJC request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        DataUpdate.JsInterfaceInspection.GetYCVehicleResponse GetYCVehicle(DataUpdate.JsInterfaceInspection.GetYCVehicle request);
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetCheckList {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetCheckList", Namespace="http://tempuri.org/JsInterfaceInspection/", Order=0)]
+        public DataUpdate.JsInterfaceInspection.GetCheckListBody Body;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
+    public partial class GetCheckListBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string token;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string unitid;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetCheckListResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetCheckListResponse", Namespace="http://tempuri.org/JsInterfaceInspection/", Order=0)]
+        public DataUpdate.JsInterfaceInspection.GetCheckListResponseBody Body;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
+    public partial class GetCheckListResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string @return;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class BeginCheck {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="BeginCheck", Namespace="http://tempuri.org/JsInterfaceInspection/", Order=0)]
+        public DataUpdate.JsInterfaceInspection.BeginCheckBody Body;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
+    public partial class BeginCheckBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string unitid;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string lineid;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string plate;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
+        public string vin;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=4)]
+        public string qwg;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=5)]
+        public string hwg;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=6)]
+        public string hcl;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class BeginCheckResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="BeginCheckResponse", Namespace="http://tempuri.org/JsInterfaceInspection/", Order=0)]
+        public DataUpdate.JsInterfaceInspection.BeginCheckResponseBody Body;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
+    public partial class BeginCheckResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string @return;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class vehiclelogin {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="vehiclelogin", Namespace="http://tempuri.org/JsInterfaceInspection/", Order=0)]
+        public DataUpdate.JsInterfaceInspection.vehicleloginBody Body;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
+    public partial class vehicleloginBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string vehiclexml;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class vehicleloginResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="vehicleloginResponse", Namespace="http://tempuri.org/JsInterfaceInspection/", Order=0)]
+        public DataUpdate.JsInterfaceInspection.vehicleloginResponseBody Body;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
+    public partial class vehicleloginResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string @return;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class getres {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="getres", Namespace="http://tempuri.org/JsInterfaceInspection/", Order=0)]
+        public DataUpdate.JsInterfaceInspection.getresBody Body;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
+    public partial class getresBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string token;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string unitid;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=2)]
+        public int checkmethod;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=3)]
+        public int hasover;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class getresResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="getresResponse", Namespace="http://tempuri.org/JsInterfaceInspection/", Order=0)]
+        public DataUpdate.JsInterfaceInspection.getresResponseBody Body;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
+    public partial class getresResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string @return;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class UploadInspectionResult {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="UploadInspectionResult", Namespace="http://tempuri.org/JsInterfaceInspection/", Order=0)]
+        public DataUpdate.JsInterfaceInspection.UploadInspectionResultBody Body;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
+    public partial class UploadInspectionResultBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string token;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string unitid;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string checkresult;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=3)]
+        public int checkmethod;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class UploadInspectionResultResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="UploadInspectionResultResponse", Namespace="http://tempuri.org/JsInterfaceInspection/", Order=0)]
+        public DataUpdate.JsInterfaceInspection.UploadInspectionResultResponseBody Body;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
+    public partial class UploadInspectionResultResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string @return;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetVehicle {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetVehicle", Namespace="http://tempuri.org/JsInterfaceInspection/", Order=0)]
+        public DataUpdate.JsInterfaceInspection.GetVehicleBody Body;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
+    public partial class GetVehicleBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string token;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string unitid;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string vin;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetVehicleResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetVehicleResponse", Namespace="http://tempuri.org/JsInterfaceInspection/", Order=0)]
+        public DataUpdate.JsInterfaceInspection.GetVehicleResponseBody Body;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
+    public partial class GetVehicleResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string @return;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetBaseTypeInfo {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetBaseTypeInfo", Namespace="http://tempuri.org/JsInterfaceInspection/", Order=0)]
+        public DataUpdate.JsInterfaceInspection.GetBaseTypeInfoBody Body;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
+    public partial class GetBaseTypeInfoBody {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetBaseTypeInfoResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetBaseTypeInfoResponse", Namespace="http://tempuri.org/JsInterfaceInspection/", Order=0)]
+        public DataUpdate.JsInterfaceInspection.GetBaseTypeInfoResponseBody Body;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
+    public partial class GetBaseTypeInfoResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string @return;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class LoginServer {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="LoginServer", Namespace="http://tempuri.org/JsInterfaceInspection/", Order=0)]
+        public DataUpdate.JsInterfaceInspection.LoginServerBody Body;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
+    public partial class LoginServerBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string unitid;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string lineid;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string username;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
+        public string pwd;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class LoginServerResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="LoginServerResponse", Namespace="http://tempuri.org/JsInterfaceInspection/", Order=0)]
+        public DataUpdate.JsInterfaceInspection.LoginServerResponseBody Body;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
+    public partial class LoginServerResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string @return;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class validateJC {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="validateJC", Namespace="http://tempuri.org/JsInterfaceInspection/", Order=0)]
+        public DataUpdate.JsInterfaceInspection.validateJCBody Body;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
+    public partial class validateJCBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string res;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class validateJCResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="validateJCResponse", Namespace="http://tempuri.org/JsInterfaceInspection/", Order=0)]
+        public DataUpdate.JsInterfaceInspection.validateJCResponseBody Body;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
+    public partial class validateJCResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string @return;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetYCVehicle {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetYCVehicle", Namespace="http://tempuri.org/JsInterfaceInspection/", Order=0)]
+        public DataUpdate.JsInterfaceInspection.GetYCVehicleBody Body;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
+    public partial class GetYCVehicleBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string token;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string plate;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string color;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetYCVehicleResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetYCVehicleResponse", Namespace="http://tempuri.org/JsInterfaceInspection/", Order=0)]
+        public DataUpdate.JsInterfaceInspection.GetYCVehicleResponseBody Body;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
+    public partial class GetYCVehicleResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string @return;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     public class VehicleServiceClient : System.ServiceModel.ClientBase<DataUpdate.JsInterfaceInspection.IVehicleService>, DataUpdate.JsInterfaceInspection.IVehicleService {
         
