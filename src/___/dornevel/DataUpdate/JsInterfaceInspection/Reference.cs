@@ -9,6 +9,7 @@ namespace DataUpdate.JsInterfaceInspection {
         DataUpdate.JsInterfaceInspection.GetCheckListResponse GetCheckList(DataUpdate.JsInterfaceInspection.GetCheckList request);
         
         [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        [DataUpdate.JsInterfaceInspection.MessageContractRequestAttribute()]
         DataUpdate.JsInterfaceInspection.BeginCheckResponse BeginCheck(DataUpdate.JsInterfaceInspection.BeginCheck request);
         
         [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
