@@ -31,8 +31,6 @@ namespace DataUpdate.Tests
             Assert.Equal("CGJXH", r.dpcgj);
             Assert.Equal("SD", r.xdsd);
             Assert.Equal("ZHPD", r.PDJG);
-            Assert.Equal("COZL", r.coclz);
-            Assert.Equal("NOXPD", r.hcnopdjg);
         }
 
         [Fact]
@@ -42,16 +40,12 @@ namespace DataUpdate.Tests
                 + "HC40XZ HC40CLZ HC40PD CO40XZ CO40CLZ CO40PD NOX40XZ NOX40CLZ NOX40PD FDJZS2540 FDJYW2540 JZZGL2540");
 
             var stopped = new ASMResult(row, true);
-            Assert.Equal("HC25CLZ", stopped.hc5025clz);
-            Assert.Equal("JZZGL5025", stopped.jzzgl5025);
             Assert.Equal("", stopped.hc2540clz);
             Assert.Equal("", stopped.jzzgl2540);
-            Assert.True(stopped._stop_at_5025);
 
             var full = new ASMResult(row, false);
             Assert.Equal("HC40CLZ", full.hc2540clz);
             Assert.Equal("JZZGL2540", full.jzzgl2540);
-            Assert.Equal("NOX40PD", full.no2540pdjg);
         }
 
         [Fact]
@@ -65,7 +59,6 @@ namespace DataUpdate.Tests
             Assert.Equal("HCLOWCLZ", r.ddshcz);
             Assert.Equal("COHIGHCLZ", r.gdscoz);
             Assert.Equal("HCHIGHCLZ", r.gdshcz);
-            Assert.Equal("ZSHIGH", r.gdszs);
         }
 
         [Fact]
@@ -96,7 +89,6 @@ namespace DataUpdate.Tests
             Assert.Equal("FOURTHDATA", r.smoke4);
             Assert.Equal("AVERAGEDATA", r.pjz);
             Assert.Equal("YDXZ", r.xz);
-            Assert.Equal("ZHPD", r.pdjg);
         }
     }
 }

@@ -9,7 +9,6 @@ namespace DataUpdate.JsInterfaceBd {
         DataUpdate.JsInterfaceBd.UploadBDResultResponse UploadBDResult(DataUpdate.JsInterfaceBd.UploadBDResult request);
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class UploadBDResult {
         
@@ -17,7 +16,6 @@ namespace DataUpdate.JsInterfaceBd {
         public DataUpdate.JsInterfaceBd.UploadBDResultBody Body;
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
     public partial class UploadBDResultBody {
         
@@ -28,7 +26,6 @@ namespace DataUpdate.JsInterfaceBd {
         public int action;
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class UploadBDResultResponse {
         
@@ -36,7 +33,6 @@ namespace DataUpdate.JsInterfaceBd {
         public DataUpdate.JsInterfaceBd.UploadBDResultResponseBody Body;
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
     public partial class UploadBDResultResponseBody {
         

@@ -37,7 +37,6 @@ namespace DataUpdate.JsInterfaceInspection {
         DataUpdate.JsInterfaceInspection.GetYCVehicleResponse GetYCVehicle(DataUpdate.JsInterfaceInspection.GetYCVehicle request);
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetCheckList {
         
@@ -45,7 +44,6 @@ namespace DataUpdate.JsInterfaceInspection {
         public DataUpdate.JsInterfaceInspection.GetCheckListBody Body;
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
     public partial class GetCheckListBody {
         
@@ -56,7 +54,6 @@ namespace DataUpdate.JsInterfaceInspection {
         public string unitid;
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetCheckListResponse {
         
@@ -64,7 +61,6 @@ namespace DataUpdate.JsInterfaceInspection {
         public DataUpdate.JsInterfaceInspection.GetCheckListResponseBody Body;
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
     public partial class GetCheckListResponseBody {
         
@@ -72,7 +68,6 @@ namespace DataUpdate.JsInterfaceInspection {
         public string @return;
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class BeginCheck {
         
@@ -80,7 +75,6 @@ namespace DataUpdate.JsInterfaceInspection {
         public DataUpdate.JsInterfaceInspection.BeginCheckBody Body;
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
     public partial class BeginCheckBody {
         
@@ -106,7 +100,6 @@ namespace DataUpdate.JsInterfaceInspection {
         public string hcl;
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class BeginCheckResponse {
         
@@ -114,7 +107,6 @@ namespace DataUpdate.JsInterfaceInspection {
         public DataUpdate.JsInterfaceInspection.BeginCheckResponseBody Body;
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
     public partial class BeginCheckResponseBody {
         
@@ -122,7 +114,6 @@ namespace DataUpdate.JsInterfaceInspection {
         public string @return;
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class vehiclelogin {
         
@@ -130,7 +121,6 @@ namespace DataUpdate.JsInterfaceInspection {
         public DataUpdate.JsInterfaceInspection.vehicleloginBody Body;
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
     public partial class vehicleloginBody {
         
@@ -138,7 +128,6 @@ namespace DataUpdate.JsInterfaceInspection {
         public string vehiclexml;
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class vehicleloginResponse {
         
@@ -146,7 +135,6 @@ namespace DataUpdate.JsInterfaceInspection {
         public DataUpdate.JsInterfaceInspection.vehicleloginResponseBody Body;
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
     public partial class vehicleloginResponseBody {
         
@@ -154,7 +142,6 @@ namespace DataUpdate.JsInterfaceInspection {
         public string @return;
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class getres {
         
@@ -162,7 +149,6 @@ namespace DataUpdate.JsInterfaceInspection {
         public DataUpdate.JsInterfaceInspection.getresBody Body;
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
     public partial class getresBody {
         
@@ -179,7 +165,6 @@ namespace DataUpdate.JsInterfaceInspection {
         public int hasover;
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class getresResponse {
         
@@ -187,7 +172,6 @@ namespace DataUpdate.JsInterfaceInspection {
         public DataUpdate.JsInterfaceInspection.getresResponseBody Body;
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
     public partial class getresResponseBody {
         
@@ -195,7 +179,6 @@ namespace DataUpdate.JsInterfaceInspection {
         public string @return;
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class UploadInspectionResult {
         
@@ -203,7 +186,6 @@ namespace DataUpdate.JsInterfaceInspection {
         public DataUpdate.JsInterfaceInspection.UploadInspectionResultBody Body;
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
     public partial class UploadInspectionResultBody {
         
@@ -220,7 +202,6 @@ namespace DataUpdate.JsInterfaceInspection {
         public int checkmethod;
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class UploadInspectionResultResponse {
         
@@ -228,7 +209,6 @@ namespace DataUpdate.JsInterfaceInspection {
         public DataUpdate.JsInterfaceInspection.UploadInspectionResultResponseBody Body;
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
     public partial class UploadInspectionResultResponseBody {
         
@@ -236,7 +216,6 @@ namespace DataUpdate.JsInterfaceInspection {
         public string @return;
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetVehicle {
         
@@ -244,7 +223,6 @@ namespace DataUpdate.JsInterfaceInspection {
         public DataUpdate.JsInterfaceInspection.GetVehicleBody Body;
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
     public partial class GetVehicleBody {
         
@@ -258,7 +236,6 @@ namespace DataUpdate.JsInterfaceInspection {
         public string vin;
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetVehicleResponse {
         
@@ -266,7 +243,6 @@ namespace DataUpdate.JsInterfaceInspection {
         public DataUpdate.JsInterfaceInspection.GetVehicleResponseBody Body;
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
     public partial class GetVehicleResponseBody {
         
@@ -274,7 +250,6 @@ namespace DataUpdate.JsInterfaceInspection {
         public string @return;
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetBaseTypeInfo {
         
@@ -282,12 +257,10 @@ namespace DataUpdate.JsInterfaceInspection {
         public DataUpdate.JsInterfaceInspection.GetBaseTypeInfoBody Body;
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
     public partial class GetBaseTypeInfoBody {
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetBaseTypeInfoResponse {
         
@@ -295,7 +268,6 @@ namespace DataUpdate.JsInterfaceInspection {
         public DataUpdate.JsInterfaceInspection.GetBaseTypeInfoResponseBody Body;
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
     public partial class GetBaseTypeInfoResponseBody {
         
@@ -303,7 +275,6 @@ namespace DataUpdate.JsInterfaceInspection {
         public string @return;
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class LoginServer {
         
@@ -311,7 +282,6 @@ namespace DataUpdate.JsInterfaceInspection {
         public DataUpdate.JsInterfaceInspection.LoginServerBody Body;
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
     public partial class LoginServerBody {
         
@@ -328,7 +298,6 @@ namespace DataUpdate.JsInterfaceInspection {
         public string pwd;
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class LoginServerResponse {
         
@@ -336,7 +305,6 @@ namespace DataUpdate.JsInterfaceInspection {
         public DataUpdate.JsInterfaceInspection.LoginServerResponseBody Body;
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
     public partial class LoginServerResponseBody {
         
@@ -344,7 +312,6 @@ namespace DataUpdate.JsInterfaceInspection {
         public string @return;
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class validateJC {
         
@@ -352,7 +319,6 @@ namespace DataUpdate.JsInterfaceInspection {
         public DataUpdate.JsInterfaceInspection.validateJCBody Body;
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
     public partial class validateJCBody {
         
@@ -360,7 +326,6 @@ namespace DataUpdate.JsInterfaceInspection {
         public string res;
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class validateJCResponse {
         
@@ -368,7 +333,6 @@ namespace DataUpdate.JsInterfaceInspection {
         public DataUpdate.JsInterfaceInspection.validateJCResponseBody Body;
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
     public partial class validateJCResponseBody {
         
@@ -376,7 +340,6 @@ namespace DataUpdate.JsInterfaceInspection {
         public string @return;
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetYCVehicle {
         
@@ -384,7 +347,6 @@ namespace DataUpdate.JsInterfaceInspection {
         public DataUpdate.JsInterfaceInspection.GetYCVehicleBody Body;
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
     public partial class GetYCVehicleBody {
         
@@ -398,7 +360,6 @@ namespace DataUpdate.JsInterfaceInspection {
         public string color;
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetYCVehicleResponse {
         
@@ -406,7 +367,6 @@ namespace DataUpdate.JsInterfaceInspection {
         public DataUpdate.JsInterfaceInspection.GetYCVehicleResponseBody Body;
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
     public partial class GetYCVehicleResponseBody {
         
