@@ -22,7 +22,7 @@ namespace DataUpdate.Tests
         }
 
         [Fact]
-        public void VmasResult_adds_nox_and_hc_and_reads_each_column()
+        public void VmasResult_adds_nox_and_hc_and_reads_its_columns()
         {
             var r = new VmasResult(Row(Common + "CGJXH FXYXH COXZ COZL COPD HCXZ HCZL HCPD NOXXZ NOXZL NOXPD CSLJCCSJ XSLC",
                 "NOXZL", "0.5", "HCZL", "0.25"));
