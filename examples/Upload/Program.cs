@@ -41,8 +41,9 @@ namespace Upload
                     Console.WriteLine(Methods[i] + ":");
                     foreach (var field in result.GetType().GetFields())
                     {
-                        Console.WriteLine("  " + field.Name + "=" + field.GetValue(result));
-                        checkresult += "<" + field.Name + ">" + SecurityElement.Escape(field.GetValue(result).ToString()) + "</" + field.Name + ">";
+                        var value = field.GetValue(result).ToString();
+                        Console.WriteLine("  " + field.Name + "=" + value);
+                        checkresult += "<" + field.Name + ">" + SecurityElement.Escape(value) + "</" + field.Name + ">";
                     }
                     results.Add(new KeyValuePair<int, string>(i + 1, checkresult));
                 }
