@@ -55,7 +55,7 @@ namespace DataUpdate
            noclz = result_data["NOXZL"].ToString(); //NOX测量值
            nopdjg = result_data["NOXPD"].ToString(); //NOX判定结果
            hcnoxz = result_data["NOXXZ"].ToString();//HC+NOX限值
-           hcnoclz = (float.Parse(result_data["NOXZL"].ToString()) + float.Parse(result_data["HCZL"].ToString())).ToString(); ;//HC+NOX测量值                              
+           hcnoclz = (float.Parse(result_data["NOXZL"].ToString()) + float.Parse(result_data["HCZL"].ToString())).ToString();//HC+NOX测量值                              
            hcnopdjg = result_data["NOXPD"].ToString();//HC+NOX判定结果
            csljccsj = result_data["CSLJCCSJ"].ToString(); //车速路检测时间
            xslc = result_data["XSLC"].ToString(); //行驶里程                
